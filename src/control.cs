@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class control : MonoBehaviour
+public class control : MonoBehaviour
 {
     //어느 방향으로 얼마만큼 이동시킬 것인가?
     public Vector3 v3Force = new Vector3(0, 0, 0);

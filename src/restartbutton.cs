@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 //전체씬을 다시 재시작하는 코드 / 재시작 키를 누르면 씬을 재시작하도록 만들기.
-public partial class restartbutton : MonoBehaviour
+public class restartbutton : MonoBehaviour
 {
     public KeyCode keyRestart;
 
